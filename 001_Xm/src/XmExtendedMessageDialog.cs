@@ -39,7 +39,7 @@ namespace Xm
 			// With auto-unmanage off the dialog stays up after a button press until the callback
 			// destroys it.
 			Arg[] args = {	new Arg(XmNames.XmNautoUnmanage, (XtArgVal) 0),
-							new Arg(XmNames.XmNdialogStyle, (XtArgVal) XmDialogStyle.XmDIALOG_FULL_APPLICATION_MODAL),
+							new Arg(XmNames.XmNdialogStyle, (XtArgVal) XmDialogModality.XmDIALOG_FULL_APPLICATION_MODAL),
 							new Arg(XmNames.XmNnoResize, (XtArgVal) 1),
 							new Arg(XmNames.XmNdialogTitle, s),
 							new Arg(XmNames.XmNmessageString, m),
@@ -57,7 +57,7 @@ namespace Xm
 			Arg[] shell_args = { new Arg(XmNames.XmNdeleteResponse, (XtArgVal) XmDeleteResponse.XmDESTROY) };
 			Xt.Xtlib.XtSetValues((IntPtr)_shell, shell_args, (XCardinal)shell_args.Length);
 			
-			IntPtr h = Xmlib.XmMessageBoxGetChild(_dialogWidget, (byte)XmMessageBoxChildType.XmDIALOG_HELP_BUTTON);
+			IntPtr h = Xmlib.XmMessageBoxGetChild(_dialogWidget, (byte)XmDialogChildType.XmDIALOG_HELP_BUTTON);
 			Xt.Xtlib.XtUnmanageChild(h);
 			
 			// The icon is composed over the dialog background so masked areas match the dialog
@@ -150,7 +150,7 @@ namespace Xm
 			// so only the client data check below acts.
 			XmAnyCallbackStruct cs = (callData != IntPtr.Zero)	? (XmAnyCallbackStruct)Marshal.PtrToStructure(callData, typeof(XmAnyCallbackStruct))
 																: new XmAnyCallbackStruct() ;	
-			if(cs.reason == (int)XmMessageBoxDialogType.XmDIALOG_OK)
+			if(cs.reason == (int)XmCallbackReason.XmCR_OK)
 			{
 				IntPtr textField = Xt.Xtlib.XtNameToWidget(_dialogWidget, TextFieldWidgetName);
 				IntPtr pt = Xt.Xtlib.XtGetValueOfPointer(textField, XmNames.XmNvalue);
@@ -159,7 +159,7 @@ namespace Xm
 				Console.WriteLine("XmExtendedMessageDialog::DialogCB() OK ==> "+t);
 				Xt.Xtlib.XtDestroyWidget(_dialogWidget);
 			}
-			else if(cs.reason == (int)XmMessageBoxDialogType.XmDIALOG_CANCEL)
+			else if(cs.reason == (int)XmCallbackReason.XmCR_CANCEL)
 			{
 				Console.WriteLine("XmExtendedMessageDialog::DialogCB() Cancel");
 				Xt.Xtlib.XtDestroyWidget(_dialogWidget);

@@ -24,8 +24,8 @@ namespace Xm
 
 			Arg[] args = {
 						new Arg(XmNames.XmNminWidth, (XtArgVal)400),
-						new Arg(XmNames.XmNresizePolicy, (XtArgVal)PolicyNames.XmRESIZE_GROW),
-						new Arg(XmNames.XmNpathMode, (XtArgVal)PathNames.XmRELATIVE),
+						new Arg(XmNames.XmNresizePolicy, (XtArgVal)XmResizePolicy.XmRESIZE_GROW),
+						new Arg(XmNames.XmNpathMode, (XtArgVal)XmPathMode.XmPATH_MODE_RELATIVE),
 						new Arg(XmNames.XmNdialogTitle, s),
 							};
 

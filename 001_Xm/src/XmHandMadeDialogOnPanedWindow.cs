@@ -101,9 +101,7 @@ namespace Xm
 								new Arg(XmNames.XmNdefaultButtonShadowThickness, (XtArgVal) 1 )
 								};
 			
-			// Only the first 8 of 9 arguments are passed, so the default button shadow thickness
-			// is not applied to Cancel.
-			_cancelbuttonWidget = Xmlib.XmCreatePushButtonGadget(_actionareaWidget, CancelResourceName, args, (XCardinal)8);
+			_cancelbuttonWidget = Xmlib.XmCreatePushButtonGadget(_actionareaWidget, CancelResourceName, args, (XCardinal)args.Length);
 			Xmlib.XmStringFree(cs);
 			Xt.Xtlib.XtManageChild(_cancelbuttonWidget);
 				

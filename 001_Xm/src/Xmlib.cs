@@ -18,6 +18,7 @@ namespace Xm
 		public const string CancelResourceName	= "CancelButton";
 		public const string HandMadeDlgTranslations = "#override\n" +
 			":<Key>osfActivate:\tDlgKeyPressAction(0)\n" +
+			":<Key>Return:\t\tDlgKeyPressAction(0)\n" +
 			":<Key>osfCancel:\t\tDlgKeyPressAction(1)\n" +
 			":<Key>osfHelp:\t\tDlgKeyPressAction(2)";
 		public const string TextWidgetTranslations = "#override\n" +
@@ -66,11 +67,11 @@ namespace Xm
 				new Arg(XmNames.XmNx,(XtArgVal)(ushort)dialog_x),
 				new Arg(XmNames.XmNy,(XtArgVal)(ushort)dialog_y),
 				new Arg(XmNames.XmNmwmFunctions,(XtArgVal)(
-				       (int)XmWindow.MWMFunctions.MWM_FUNC_ALL)),
+				       (int)MWM_Functions.MWM_FUNC_ALL)),
 				new Arg(XmNames.XmNmwmDecorations,(XtArgVal)(
-				               (int)XmWindow.MWMDecorations.MWM_DECOR_ALL)),
+				               (int)MWM_Decorations.MWM_DECOR_ALL)),
 				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)(
-				               (int) Xmlib.XmDestroy))
+				               (int) XmDeleteResponse.XmDESTROY))
 
 			};
 
@@ -86,13 +87,13 @@ namespace Xm
 
 			Arg[] actionAreaArgs = new Arg[]
 			{
-				new Arg(XmNames.XmNorientation, (int)Xmlib.XmHORIZONTAL),
-				new Arg(XmNames.XmNpacking, (int)Xmlib.XmPACK_COLUMN),
+				new Arg(XmNames.XmNorientation, (int)XmOrientation.XmHORIZONTAL),
+				new Arg(XmNames.XmNpacking, (int)XmPacking.XmPACK_COLUMN),
 				new Arg(XmNames.XmNmarginWidth, 10),
 				new Arg(XmNames.XmNspacing, 100),
 				new Arg(XmNames.XmNlayoutDirection, (int)(
-				          Xmlib.XmLEFT_TO_RIGHT )),
-				new Arg(XmNames.XmNentryAlignment, (int)Xmlib.XmALIGNMENT_CENTER)
+				          XmDirection.XmLEFT_TO_RIGHT )),
+				new Arg(XmNames.XmNentryAlignment, (int)XmLabelAlignment.XmALIGNMENT_CENTER)
 			};	
 			// The count of 6 must match actionAreaArgs. The buttons are created as children of
 			// this RowColumn, so they are laid out side by side.
@@ -325,7 +326,7 @@ namespace Xm
 			Arg[] shellArgs = new Arg[]{
 				new Arg(XmNames.XmNtitle,caption),
 				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)
-				               (int)Xmlib.XmDestroy)
+				               (int)XmDeleteResponse.XmDESTROY)
 			};
 
 			_shell = Xmlib.XmCreateDialogShell(parentShell,ShellResourceName,shellArgs,2);
@@ -512,4 +513,87 @@ namespace Xm
 	}
 
 	public delegate void LogMessageDelegate(string message);
+
+	/// <summary>
+	/// Client data of the dialogs' button callbacks; 99 marks their destroy callbacks.
+	/// </summary>
+	public enum DelegateIndex
+	{
+		Ok,
+		Cancel,
+		Help
+	}
+
+	/// <summary>
+	/// The program's own reason for a destroy callback, which Motif gives none.
+	/// </summary>
+	public enum XmDestroyCallbackReason
+	{
+		XmCR_DESTROY = 99
+	}
+
+	/// <summary>
+	/// What the hand-made dialogs' buttons, translation tables and destroy callbacks send.
+	/// </summary>
+	public enum DialogCBEnum
+	{
+		OK = 0,
+		CANCEL = 1,
+		HELP = 2,
+		DESTROY = XmDestroyCallbackReason.XmCR_DESTROY
+	}
+
+	/// <summary>
+	/// The Motif calls of the program, from libXm.
+	/// </summary>
+	public static class Xmlib
+	{
+		public const string Lib = "libXm.so.4";
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateMessageDialog(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateFileSelectionDialog(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateDialogShell(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreatePanedWindow(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateRowColumn(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateForm(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreatePushButtonGadget(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateSeparatorGadget(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmCreateTextField(IntPtr parent, string name, Arg[] args, XCardinal argCount);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmMessageBoxGetChild(IntPtr widget, uint child);
+
+		[DllImport(Lib)]
+		public static extern void XmFileSelectionDoSearch(IntPtr widget, IntPtr dirMask);
+
+		[DllImport(Lib, EntryPoint = "XmStringCreateLocalized")]
+		public static extern IntPtr XmStringCreateDefaultCharset(string text);
+
+		[DllImport(Lib)]
+		public static extern void XmStringFree(IntPtr xmString);
+
+		[DllImport(Lib)]
+		public static extern IntPtr XmStringUnparse(IntPtr xmString, IntPtr tag, XmTextType tagType, XmTextType outputType,
+			IntPtr parseTable, XCardinal parseCount, XmParseModel parseModel);
+
+		[DllImport(Xtlib.Lib)]
+		public static extern void XtAppAddActions(IntPtr appContext, XtActionsRec[] actions, XCardinal numActions);
+	}
 }

@@ -47,7 +47,7 @@ namespace Xm
         XmARROW_RIGHT
     }
 
-    public enum XmAttachement
+    public enum XmAttachment
     {
         XmATTACH_NONE,
         XmATTACH_FORM,
@@ -290,7 +290,7 @@ namespace Xm
         XmDIALOG_SYSTEM_MODAL
     }
 
-    public enum DeleteResponse
+    public enum XmDeleteResponse
     {
         XmDESTROY,
         XmUNMAP,

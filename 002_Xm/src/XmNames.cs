@@ -202,6 +202,8 @@ XmNames {
   static public TChar [] XmNhorizontalSpacing = X11Utils.StringToSByteArray ("horizontalSpacing\0");
   static public TChar [] XmNhotX = X11Utils.StringToSByteArray ("hotX\0");
   static public TChar [] XmNhotY = X11Utils.StringToSByteArray ("hotY\0");
+  static public TChar [] XmNiconMask = X11Utils.StringToSByteArray ("iconMask\0");
+  static public TChar [] XmNiconPixmap = X11Utils.StringToSByteArray ("iconPixmap\0");
   static public TChar [] XmNiccHandle = X11Utils.StringToSByteArray ("iccHandle\0");
   static public TChar [] XmNimportTargets = X11Utils.StringToSByteArray ("importTargets\0");
   static public TChar [] XmNincrement = X11Utils.StringToSByteArray ("increment\0");
