@@ -155,6 +155,8 @@ namespace Xm
 				IntPtr textField = Xt.Xtlib.XtNameToWidget(_dialogWidget, TextFieldWidgetName);
 				IntPtr pt = Xt.Xtlib.XtGetValueOfPointer(textField, XmNames.XmNvalue);
 				string t = Marshal.PtrToStringAnsi((IntPtr)pt);
+				// The value read back is a copy, freed once read.
+				Xt.Xtlib.XtFree(pt);
 				Logger.Log("XmExtendedMessageDialog::DialogCB() OK ==> "+t);
 				Console.WriteLine("XmExtendedMessageDialog::DialogCB() OK ==> "+t);
 				Xt.Xtlib.XtDestroyWidget(_dialogWidget);

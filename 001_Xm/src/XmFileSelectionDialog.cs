@@ -114,15 +114,20 @@ namespace Xm
 					}
 					// An empty selection with a mask set is taken as a filter request: the current
 					// directory text plus the directory mask is searched again instead of closing,
-					// e.g. "/tmp/" + "*.cs".
+					// e.g. "/tmp/" + "*.cs" (in relative path mode the mask reads back as the filter's
+					// pattern alone). The mask, its text and the directory text read back are copies,
+					// freed once read.
 					if (path == "" && filemask != "")
 					{
 						IntPtr p = Xt.Xtlib.XtGetValueOfPointer(_dialogWidget, XmNames.XmNdirMask);
 						IntPtr pp = Xmlib.XmStringUnparse(p, IntPtr.Zero, XmTextType.XmCHARSET_TEXT, XmTextType.XmCHARSET_TEXT, IntPtr.Zero, (XCardinal)0, XmParseModel.XmOUTPUT_ALL);
+						Xmlib.XmStringFree(p);
 						string mask = Marshal.PtrToStringAnsi(pp);
+						Xt.Xtlib.XtFree(pp);
 						IntPtr b = Xt.Xtlib.XtNameToWidget(_dialogWidget, XmDialogChildName.XmDIALOG_DIR_TEXT);
 						IntPtr d = Xt.Xtlib.XtGetValueOfPointer(b, XmNames.XmNvalue);
 						string dir = Marshal.PtrToStringAnsi(d);
+						Xt.Xtlib.XtFree(d);
 						IntPtr s = Xmlib.XmStringCreateDefaultCharset(dir+mask);
 						Xmlib.XmFileSelectionDoSearch(_dialogWidget, s);
 						Xmlib.XmStringFree(s);
