@@ -7,17 +7,17 @@ namespace Xm
 	/// </summary>
 	public static class Logger
 	{
-		private static LogMessageDelegate _importance;
+		private static LogMessageDelegate _logMessage;
 		
 		public static event LogMessageDelegate LogMessage
 		{
 			add
 		 	{
-				_importance = (LogMessageDelegate)LogMessageDelegate.Combine(_importance, value);
+				_logMessage = (LogMessageDelegate)LogMessageDelegate.Combine(_logMessage, value);
 			}
 			remove
 			{
-				_importance = (LogMessageDelegate)LogMessageDelegate.Remove(_importance, value);
+				_logMessage = (LogMessageDelegate)LogMessageDelegate.Remove(_logMessage, value);
 			}
 		}
 		
@@ -26,7 +26,7 @@ namespace Xm
 		{
 			// The delegate is copied first so a subscriber removed concurrently cannot make the
 			// null check and the call disagree.
-			LogMessageDelegate h = _importance;
+			LogMessageDelegate h = _logMessage;
 			if (h != null)
 			{
 				h(message);
