@@ -16,12 +16,12 @@ namespace Xm
 		public const string ActionAreaResourceName = "ActionArea";
 		public const string OkResourceName	= "OkButton";
 		public const string CancelResourceName	= "CancelButton";
-		public const string HandMadeDlgTranslations = "#override\n" +
+		public const string TextWidgetTranslations = "#override\n" +
 			":<Key>osfActivate:\tDlgKeyPressAction(0)\n" +
 			":<Key>Return:\t\tDlgKeyPressAction(0)\n" +
 			":<Key>osfCancel:\t\tDlgKeyPressAction(1)\n" +
 			":<Key>osfHelp:\t\tDlgKeyPressAction(2)";
-		public const string TextWidgetTranslations = "#override\n" +
+		public const string HandMadeDlgTranslations = "#override\n" +
 			":<Key>osfActivate:\tDlgKeyPressAction(0)\n" +
 			":<Key>osfCancel:\t\tDlgKeyPressAction(1)\n" +
 			":<Key>osfHelp:\t\tDlgKeyPressAction(2)";
@@ -141,12 +141,12 @@ namespace Xm
 
 			// "#override" merges these bindings into the text field's own translations. Other keys
 			// keep their normal editing behaviour.
-			IntPtr trans = Xtlib.XtParseTranslationTable(HandMadeDlgTranslations);
+			IntPtr trans = Xtlib.XtParseTranslationTable(TextWidgetTranslations);
 			Xtlib.XtOverrideTranslations(_editWidget, trans);
 
 			ActionMarshaler.Add(_actionareaWidget,XEventName.KeyPress,DlgKeyPressAction);
 
-			IntPtr aa_trans = Xtlib.XtParseTranslationTable(TextWidgetTranslations);
+			IntPtr aa_trans = Xtlib.XtParseTranslationTable(HandMadeDlgTranslations);
 			Xtlib.XtOverrideTranslations(_actionareaWidget, aa_trans);
 
 			// Each marshaled callback is keyed by its widget. UnregisterCallbacks removes it again
