@@ -96,7 +96,7 @@ namespace Xm
 			callbackAddress = CallBackMarshaler.Add(_dialogWidget, new XtCallbackProc(DialogCB));
 			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNokCallback, callbackAddress, (IntPtr) DelegateIndex.Ok);
 			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNcancelCallback, callbackAddress, (IntPtr) DelegateIndex.Cancel);
-			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNdestroyCallback, callbackAddress, (IntPtr) 99);
+			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNdestroyCallback, callbackAddress, (IntPtr) XmDestroyCallbackReason.XmCR_DESTROY);
 		}
 		//---------------------------------------------------------------------
 		/// <summary>
@@ -169,7 +169,7 @@ namespace Xm
 			
 			// The destroy check runs after the reason checks because the same handler serves all
 			// three registrations.
-			if((int)clientData == 99)
+			if((int)clientData == (int)XmDestroyCallbackReason.XmCR_DESTROY)
 			{
 				Dispose();	
 			}				

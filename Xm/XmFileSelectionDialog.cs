@@ -51,11 +51,11 @@ namespace Xm
 			IntPtr callbackAddress = IntPtr.Zero;
 		
 			// One marshalled delegate serves all three callbacks; client data tells them apart,
-			// with 99 marking destroy.
+			// with XmCR_DESTROY marking destroy.
 			callbackAddress = CallBackMarshaler.Add(_dialogWidget, new XtCallbackProc(DialogCB));
 			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNokCallback, callbackAddress, (IntPtr) DelegateIndex.Ok);
 			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNcancelCallback, callbackAddress, (IntPtr) DelegateIndex.Cancel);
-			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNdestroyCallback, callbackAddress, (IntPtr) 99);
+			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNdestroyCallback, callbackAddress, (IntPtr) XmDestroyCallbackReason.XmCR_DESTROY);
 		}
 		//---------------------------------------------------------------------
 		/// <summary>
@@ -87,8 +87,8 @@ namespace Xm
 		//---------------------------------------------------------------------
 		public void DialogCB(IntPtr widget, IntPtr clientData, IntPtr callData)
 		{
-			// Client data carries the index given at XtAddCallback, so 99 arrives only from the
-			// destroy callback.
+			// Client data carries the index given at XtAddCallback, so XmCR_DESTROY arrives only
+			// from the destroy callback.
 			int key = (int)clientData;
 			Console.WriteLine("DialogCB() {0}", key);
 			switch (key)
@@ -135,8 +135,8 @@ namespace Xm
 					else
 					{
 						Logger.Log("XmFileSelectionDialog::OK() // "+path);
-						// Destroying the widget fires the destroy callback (case 99), which
-						// disposes this object; nothing may touch the instance after this call.
+						// Destroying the widget fires the destroy callback (case XmCR_DESTROY),
+						// which disposes this object; nothing may touch the instance after this call.
 						Xt.Xtlib.XtDestroyWidget(_dialogWidget);
 					}
 					break;
@@ -146,7 +146,7 @@ namespace Xm
 					Xt.Xtlib.XtDestroyWidget(_dialogWidget);
 					break;
 				
-				case 99: //'destroy'
+				case (int)XmDestroyCallbackReason.XmCR_DESTROY:
 					Dispose();
 					break;
 			}	

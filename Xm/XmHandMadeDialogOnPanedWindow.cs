@@ -141,7 +141,7 @@ namespace Xm
 			Xt.Xtlib.XtAddCallback(_actionareaWidget, XmNames.XmNhelpCallback, callbackAddress, (IntPtr) DelegateIndex.Help);
 		
 			callbackAddress = CallBackMarshaler.Add(_dialogWidget, new XtCallbackProc(DialogCB));
-			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNdestroyCallback, callbackAddress, (IntPtr) 99);
+			Xt.Xtlib.XtAddCallback(_dialogWidget, XmNames.XmNdestroyCallback, callbackAddress, (IntPtr) XmDestroyCallbackReason.XmCR_DESTROY);
 		}
 		//---------------------------------------------------------------------
 		/// <summary>
@@ -198,7 +198,7 @@ namespace Xm
 					Console.WriteLine("XmHandMadeDialogOnPanedWindow::DialogCB() Help");
 					break;
 					
-				case 99: //'destroy'
+				case (int)XmDestroyCallbackReason.XmCR_DESTROY:
 					Dispose();
 					break;
 			}	

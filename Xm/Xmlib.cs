@@ -8,7 +8,8 @@ namespace Xm
 	public delegate void LogMessageDelegate(string message);
 
 	/// <summary>
-	/// Client data of the dialogs' button callbacks; 99 marks their destroy callbacks.
+	/// Client data of the dialogs' button callbacks; XmDestroyCallbackReason.XmCR_DESTROY marks
+	/// their destroy callbacks.
 	/// </summary>
 	public enum DelegateIndex
 	{
