@@ -55,7 +55,7 @@ namespace Xm
 			// Closing from the window manager destroys the shell, so the destroy callback still
 			// runs Dispose.
 			Arg[] shell_args = { new Arg(XmNames.XmNdeleteResponse, (XtArgVal) XmDeleteResponse.XmDESTROY) };
-			Xt.Xtlib.XtSetValues((IntPtr)_shell, shell_args, (XCardinal)shell_args.Length);
+			Xt.Xtlib.XtSetValues(_shell, shell_args, (XCardinal)shell_args.Length);
 			
 			IntPtr h = Xmlib.XmMessageBoxGetChild(_dialogWidget, (byte)XmDialogChildType.XmDIALOG_HELP_BUTTON);
 			Xt.Xtlib.XtUnmanageChild(h);
@@ -64,8 +64,8 @@ namespace Xm
 			// colour.
 			TPixel background = Xt.Xtlib.XtGetValueOfPixel(_dialogWidget, XmNames.XmNbackground);
 			
-			_display = Xt.Xtlib.XtDisplay((IntPtr)parentShell);
-			IntPtr rootWnd = Xt.Xtlib.XtWindow((IntPtr)parentShell);
+			_display = Xt.Xtlib.XtDisplay(parentShell);
+			IntPtr rootWnd = Xt.Xtlib.XtWindow(parentShell);
 			TInt screen = Xt.Xtlib.XDefaultScreen(_display);
 			
 			// The pixmaps are independent of the graphic object, so they outlive its disposal and
@@ -139,7 +139,7 @@ namespace Xm
 		//---------------------------------------------------------------------
 		public void Run()
 		{
-			Xt.Xtlib.XtManageChild((IntPtr)_dialogWidget);
+			Xt.Xtlib.XtManageChild(_dialogWidget);
 			base.SetShellIcon(XmWindow.Instance.IconPath);
 		}	
 
@@ -154,7 +154,7 @@ namespace Xm
 			{
 				IntPtr textField = Xt.Xtlib.XtNameToWidget(_dialogWidget, TextFieldWidgetName);
 				IntPtr pt = Xt.Xtlib.XtGetValueOfPointer(textField, XmNames.XmNvalue);
-				string t = Marshal.PtrToStringAnsi((IntPtr)pt);
+				string t = Marshal.PtrToStringAnsi(pt);
 				// The value read back is a copy, freed once read.
 				Xt.Xtlib.XtFree(pt);
 				Logger.Log("XmExtendedMessageDialog::DialogCB() OK ==> "+t);

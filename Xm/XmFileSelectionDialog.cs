@@ -80,9 +80,9 @@ namespace Xm
 		//---------------------------------------------------------------------
 		public void Run()
 		{
-			Xt.Xtlib.XtManageChild((IntPtr)_dialogWidget);
+			Xt.Xtlib.XtManageChild(_dialogWidget);
 			base.SetShellIcon(XmWindow.Instance.IconPath);
-			X11.X11lib.XMapRaised((IntPtr)Xt.Xtlib.XtDisplay(_dialogWidget), (IntPtr)Xt.Xtlib.XtWindow(_dialogWidget));
+			X11.X11lib.XMapRaised(Xt.Xtlib.XtDisplay(_dialogWidget), Xt.Xtlib.XtWindow(_dialogWidget));
 		}	
 		//---------------------------------------------------------------------
 		public void DialogCB(IntPtr widget, IntPtr clientData, IntPtr callData)

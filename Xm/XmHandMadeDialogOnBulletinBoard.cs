@@ -35,8 +35,7 @@ namespace Xm
 		/*============================================================*/
 			Arg[] shellArgs = new Arg[]{
 				new Arg(XmNames.XmNtitle,caption),
-				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)
-				               (int)XmDeleteResponse.XmDESTROY)
+				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)XmDeleteResponse.XmDESTROY)
 			};
 
 			_shell = Xmlib.XmCreateDialogShell(parentShell,ShellResourceName,shellArgs,2);
@@ -53,10 +52,10 @@ namespace Xm
 
 			Arg[] editArgs = new Arg[]
 			{
-				new Arg(XmNames.XmNleftAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
-				new Arg(XmNames.XmNrightAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
-				new Arg(XmNames.XmNtopAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
-				new Arg(XmNames.XmNbottomAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_NONE)
+				new Arg(XmNames.XmNleftAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNrightAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNtopAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNbottomAttachment, (XtArgVal)XmAttachment.XmATTACH_NONE)
 			};
 
 			// The text field is attached to the top, left and right edges. Its bottom is left
@@ -67,10 +66,10 @@ namespace Xm
 			IntPtr okString = Xmlib.XmStringCreateDefaultCharset("OK");
 			Arg[] okArgs = new Arg[]
 			{
-				new Arg(XmNames.XmNleftAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
-				new Arg(XmNames.XmNrightAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_POSITION),
-				new Arg(XmNames.XmNtopAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_NONE),
-				new Arg(XmNames.XmNbottomAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNleftAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNrightAttachment, (XtArgVal)XmAttachment.XmATTACH_POSITION),
+				new Arg(XmNames.XmNtopAttachment, (XtArgVal)XmAttachment.XmATTACH_NONE),
+				new Arg(XmNames.XmNbottomAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
 				new Arg(XmNames.XmNrightPosition, 6),
 				new Arg(XmNames.XmNtopPosition, 12),
 				new Arg(XmNames.XmNlabelString, okString),
@@ -85,10 +84,10 @@ namespace Xm
 			IntPtr cancelString = Xmlib.XmStringCreateDefaultCharset("Cancel");
 			Arg[] cancelArgs = new Arg[]
 			{
-				new Arg(XmNames.XmNleftAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_POSITION),
-				new Arg(XmNames.XmNrightAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
-				new Arg(XmNames.XmNtopAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_NONE),
-				new Arg(XmNames.XmNbottomAttachment, (XtArgVal)(int)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNleftAttachment, (XtArgVal)XmAttachment.XmATTACH_POSITION),
+				new Arg(XmNames.XmNrightAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
+				new Arg(XmNames.XmNtopAttachment, (XtArgVal)XmAttachment.XmATTACH_NONE),
+				new Arg(XmNames.XmNbottomAttachment, (XtArgVal)XmAttachment.XmATTACH_FORM),
 				new Arg(XmNames.XmNleftPosition, 14),
 				new Arg(XmNames.XmNtopPosition, 12),
 				new Arg(XmNames.XmNlabelString, cancelString),
@@ -145,20 +144,20 @@ namespace Xm
 			Xtlib.XtAddCallback(_okbuttonWidget,
 			                                  XmNames.XmNactivateCallback,
 				                          cb,
-			                                  (IntPtr)(int)DialogCBEnum.OK);
+			                                  (IntPtr)DialogCBEnum.OK);
 
 			cb = CallBackMarshaler.Add(_cancelbuttonWidget,DialogCB);
 			Xtlib.XtAddCallback(_cancelbuttonWidget,
 			                                  XmNames.XmNactivateCallback,
 				                          cb,
-			                                  (IntPtr)(int)DialogCBEnum.CANCEL);
+			                                  (IntPtr)DialogCBEnum.CANCEL);
 
 			// Destroying the shell in DialogCB triggers this callback, which leads to Dispose.
 			cb = CallBackMarshaler.Add(_dialogWidget,DialogCB);
 			Xtlib.XtAddCallback(_dialogWidget,
 			                                  XmNames.XmNdestroyCallback,
 				                          cb,
-			                                  (IntPtr)(int)XmDestroyCallbackReason.XmCR_DESTROY);
+			                                  (IntPtr)XmDestroyCallbackReason.XmCR_DESTROY);
 		}
 
 		// Dispose 
@@ -197,7 +196,7 @@ namespace Xm
 
 		public void DialogCB(IntPtr widget, IntPtr clientData, IntPtr callData)
 		{
-			DialogCBEnum type = (DialogCBEnum)(uint)clientData;
+			DialogCBEnum type = (DialogCBEnum)clientData;
 
 			switch (type) {
 			case DialogCBEnum.OK:

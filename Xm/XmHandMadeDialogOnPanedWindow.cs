@@ -169,7 +169,7 @@ namespace Xm
 		//---------------------------------------------------------------------
 		public void Run()
 		{
-			Xt.Xtlib.XtManageChild((IntPtr)_dialogWidget);
+			Xt.Xtlib.XtManageChild(_dialogWidget);
 			// The shell is popped up explicitly because it is created directly rather than by a
 			// convenience dialog function.
 			Xt.Xtlib.XtPopup(_shell, XtGrabKind.XtGrabNone);
@@ -186,12 +186,12 @@ namespace Xm
 					Console.WriteLine("XmHandMadeDialogOnPanedWindow::DialogCB() OK");
 					// Destroying the shell destroys the paned window too, firing its destroy
 					// callback, which disposes this object.
-					Xt.Xtlib.XtDestroyWidget((IntPtr)_shell);
+					Xt.Xtlib.XtDestroyWidget(_shell);
 					break;
 				
 				case (int)DelegateIndex.Cancel:
 					Console.WriteLine("XmHandMadeDialogOnPanedWindow::DialogCB() Cancel");
-					Xt.Xtlib.XtDestroyWidget((IntPtr)_shell);
+					Xt.Xtlib.XtDestroyWidget(_shell);
 					break;
 				
 				case (int)DelegateIndex.Help:

@@ -58,20 +58,17 @@ namespace Xm
 			y = Xtlib.XtGetValueOfDimension(parentShell,XmNames.XmNy);
 			// Places the dialog down and to the right of the parent shell. For example, a parent
 			// at (100, 50) puts the dialog at (135, 140).
-			dialog_x = (XDimension)((int)(ushort)x + 35);
-			dialog_y = (XDimension)((int)(ushort)y + 90);
+			dialog_x = (XDimension)((int)x + 35);
+			dialog_y = (XDimension)((int)y + 90);
 			
 			// The count passed to XmCreateDialogShell must match the six entries in this array.
 			Arg[] args = new Arg[]{
 				new Arg(XmNames.XmNtitle,caption),
 				new Arg(XmNames.XmNx,(XtArgVal)(ushort)dialog_x),
 				new Arg(XmNames.XmNy,(XtArgVal)(ushort)dialog_y),
-				new Arg(XmNames.XmNmwmFunctions,(XtArgVal)(
-				       (int)MWM_Functions.MWM_FUNC_ALL)),
-				new Arg(XmNames.XmNmwmDecorations,(XtArgVal)(
-				               (int)MWM_Decorations.MWM_DECOR_ALL)),
-				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)(
-				               (int) XmDeleteResponse.XmDESTROY))
+				new Arg(XmNames.XmNmwmFunctions,(XtArgVal)MWM_Functions.MWM_FUNC_ALL),
+				new Arg(XmNames.XmNmwmDecorations,(XtArgVal)MWM_Decorations.MWM_DECOR_ALL),
+				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)XmDeleteResponse.XmDESTROY)
 
 			};
 
@@ -169,7 +166,7 @@ namespace Xm
 			Xtlib.XtAddCallback(_dialogWidget,
 		                                  XmNames.XmNdestroyCallback,
 		                                  cb,
-		                                  (IntPtr)(int)XmDestroyCallbackReason.XmCR_DESTROY);
+		                                  (IntPtr)XmDestroyCallbackReason.XmCR_DESTROY);
 		}
 
 		// Dispose 
@@ -267,7 +264,7 @@ namespace Xm
 		{
 			// Client data given at registration selects the case. The buttons and keys pass 0 or
 			// 1, and the manager's destroy callback passes XmCR_DESTROY.
-			DialogCBEnum type = (DialogCBEnum)(uint)clientData;
+			DialogCBEnum type = (DialogCBEnum)clientData;
 
 			switch (type) {
 			case DialogCBEnum.OK:
