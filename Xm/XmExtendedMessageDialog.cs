@@ -79,7 +79,7 @@ namespace Xm
 				if(_iconPixMap != IntPtr.Zero)
 				{
 					Arg[] iconargs = { new Arg(XmNames.XmNsymbolPixmap, _iconPixMap) }; 
-					Xt.Xtlib.XtSetValues(_dialogWidget, iconargs, (XCardinal)1);
+					Xt.Xtlib.XtSetValues(_dialogWidget, iconargs, (XCardinal)iconargs.Length);
 				}
 			}
 			

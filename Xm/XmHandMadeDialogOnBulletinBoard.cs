@@ -38,7 +38,7 @@ namespace Xm
 				new Arg(XmNames.XmNdeleteResponse, (XtArgVal)XmDeleteResponse.XmDESTROY)
 			};
 
-			_shell = Xmlib.XmCreateDialogShell(parentShell,ShellResourceName,shellArgs,2);
+			_shell = Xmlib.XmCreateDialogShell(parentShell,ShellResourceName,shellArgs,shellArgs.Length);
 
 			Arg[] dlgArgs = new Arg[]
 			{
@@ -47,8 +47,7 @@ namespace Xm
 				new Arg(XmNames.XmNhorizontalSpacing, 10),
 				new Arg(XmNames.XmNverticalSpacing, 10),
 			};
-			// The count of 4 must match dlgArgs.
-			_dialogWidget = Xmlib.XmCreateForm(_shell,ManagerResourceName,dlgArgs,4);
+			_dialogWidget = Xmlib.XmCreateForm(_shell,ManagerResourceName,dlgArgs,dlgArgs.Length);
 
 			Arg[] editArgs = new Arg[]
 			{
@@ -60,7 +59,7 @@ namespace Xm
 
 			// The text field is attached to the top, left and right edges. Its bottom is left
 			// free, so its height stays natural.
-			_editWidget = Xmlib.XmCreateTextField(_dialogWidget, TextFieldResourceName, editArgs,4);
+			_editWidget = Xmlib.XmCreateTextField(_dialogWidget, TextFieldResourceName, editArgs,editArgs.Length);
 			Xtlib.XtManageChild(_editWidget);
 
 			IntPtr okString = Xmlib.XmStringCreateDefaultCharset("OK");
@@ -76,8 +75,7 @@ namespace Xm
 				new Arg(XmNames.XmNshowAsDefault, 1),
 				new Arg(XmNames.XmNdefaultButtonShadowThickness, 1)
 			};
-			// The count of 9 must match okArgs.
-			_okbuttonWidget = Xmlib.XmCreatePushButtonGadget(_dialogWidget, OkResourceName, okArgs,9);
+			_okbuttonWidget = Xmlib.XmCreatePushButtonGadget(_dialogWidget, OkResourceName, okArgs,okArgs.Length);
 			Xmlib.XmStringFree(okString);
 			Xtlib.XtManageChild(_okbuttonWidget);
 
@@ -94,7 +92,7 @@ namespace Xm
 				new Arg(XmNames.XmNshowAsDefault, 0),
 				new Arg(XmNames.XmNdefaultButtonShadowThickness, 1)
 			};
-			_cancelbuttonWidget = Xmlib.XmCreatePushButtonGadget(_dialogWidget,CancelResourceName,cancelArgs,9);
+			_cancelbuttonWidget = Xmlib.XmCreatePushButtonGadget(_dialogWidget,CancelResourceName,cancelArgs,cancelArgs.Length);
 			Xmlib.XmStringFree(cancelString);
 			Xtlib.XtManageChild(_cancelbuttonWidget);
 			
@@ -114,7 +112,7 @@ namespace Xm
 
 			// Both widgets named in sepArgs must already exist at this point, so the separator is
 			// created last.
-			IntPtr separatorWidget = Xmlib.XmCreateSeparatorGadget(_dialogWidget,"Separator",sepArgs,8);
+			IntPtr separatorWidget = Xmlib.XmCreateSeparatorGadget(_dialogWidget,"Separator",sepArgs,sepArgs.Length);
 			Xtlib.XtManageChild(separatorWidget);
 
 			// defaultButton and cancelButton let the form itself route Enter and Escape to OK and
@@ -126,7 +124,7 @@ namespace Xm
 				new Arg(XmNames.XmNcancelButton, _cancelbuttonWidget),
 				new Arg(XmNames.XmNinitialFocus, _editWidget)
 			};
-			Xtlib.XtSetValues(_dialogWidget, formArgs,3);
+			Xtlib.XtSetValues(_dialogWidget, formArgs,formArgs.Length);
 		/*============================================================*/
 		/* Add the callback routines.                                 */
 		/*============================================================*/

@@ -61,7 +61,6 @@ namespace Xm
 			dialog_x = (XDimension)((int)x + 35);
 			dialog_y = (XDimension)((int)y + 90);
 			
-			// The count passed to XmCreateDialogShell must match the six entries in this array.
 			Arg[] args = new Arg[]{
 				new Arg(XmNames.XmNtitle,caption),
 				new Arg(XmNames.XmNx,(XtArgVal)(ushort)dialog_x),
@@ -72,7 +71,7 @@ namespace Xm
 
 			};
 
-			_shell = Xmlib.XmCreateDialogShell(parentShell,ShellResourceName,args,6);
+			_shell = Xmlib.XmCreateDialogShell(parentShell,ShellResourceName,args,args.Length);
 
 			_dialogWidget = Xmlib.XmCreateRowColumn(_shell,ManagerResourceName, Arg.Zero,0);
 
@@ -92,9 +91,9 @@ namespace Xm
 				          XmDirection.XmLEFT_TO_RIGHT )),
 				new Arg(XmNames.XmNentryAlignment, (int)XmLabelAlignment.XmALIGNMENT_CENTER)
 			};	
-			// The count of 6 must match actionAreaArgs. The buttons are created as children of
-			// this RowColumn, so they are laid out side by side.
-			_actionareaWidget = Xmlib.XmCreateRowColumn(_dialogWidget, ActionAreaResourceName,actionAreaArgs,6);
+			// The buttons are created as children of this RowColumn, so they are laid out side by
+			// side.
+			_actionareaWidget = Xmlib.XmCreateRowColumn(_dialogWidget, ActionAreaResourceName,actionAreaArgs,actionAreaArgs.Length);
 			Xtlib.XtManageChild(_actionareaWidget);
 
 			IntPtr okString = Xmlib.XmStringCreateDefaultCharset("OK");
@@ -104,7 +103,7 @@ namespace Xm
 				new Arg(XmNames.XmNshowAsDefault, 1),
 				new Arg(XmNames.XmNdefaultButtonShadowThickness, 1)
 			};
-			_okbuttonWidget = Xmlib.XmCreatePushButtonGadget(_actionareaWidget,OkResourceName,okArgs,3);
+			_okbuttonWidget = Xmlib.XmCreatePushButtonGadget(_actionareaWidget,OkResourceName,okArgs,okArgs.Length);
 			// The label is freed right after the gadget is created. This is possible because Motif
 			// copies XmString resources into the widget.
 			Xmlib.XmStringFree(okString);
@@ -116,7 +115,7 @@ namespace Xm
 				new Arg(XmNames.XmNshowAsDefault, 0),
 				new Arg(XmNames.XmNdefaultButtonShadowThickness, 1)
 			};
-			_cancelbuttonWidget = Xmlib.XmCreatePushButtonGadget(_actionareaWidget,CancelResourceName,cancelArgs,3);
+			_cancelbuttonWidget = Xmlib.XmCreatePushButtonGadget(_actionareaWidget,CancelResourceName,cancelArgs,cancelArgs.Length);
 			Xmlib.XmStringFree(cancelString);
 			Xtlib.XtManageChild(_cancelbuttonWidget);
 		/*============================================================*/
@@ -219,7 +218,7 @@ namespace Xm
 				new Arg(XmNames.XmNmaxHeight, (XtArgVal)(int)height)
 			};
 
-			Xtlib.XtSetValues(_shell, args,4);
+			Xtlib.XtSetValues(_shell, args,args.Length);
 			// A non-exclusive grab adds this popup to the grab list alongside any existing grabs.
 			Xtlib.XtPopup(_shell, XtGrabKind.XtGrabNonexclusive);
 
