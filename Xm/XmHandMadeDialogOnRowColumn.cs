@@ -48,7 +48,7 @@ namespace Xm
 
 			// Registers the action name "DlgKeyPressAction" with the application context. The
 			// translation tables parsed in RegisterCallbacks resolve that name to this action.
-			Xmlib.XtAppAddActions(XmWindow.Instance.AppContext,actions,1);
+			Xmlib.XtAppAddActions(XmWindow.Instance.AppContext,actions,actions.Length);
 		/*============================================================*/
 		/* Create widgets                            */
 		/*============================================================*/
